@@ -32,7 +32,6 @@ public class CustomGridLocalizer : ASPxGridViewResLocalizer
         if (id == ASPxGridViewStringId.CommandCancel) return "取消";
         if (id == ASPxGridViewStringId.ConfirmDelete) return "確認刪除該筆資料?";
 
-        var str = base.GetLocalizedString(id);
-        return string.Format("{0}", str);
+        return base.GetLocalizedString(id);
     }
 }
